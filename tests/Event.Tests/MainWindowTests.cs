@@ -8,7 +8,7 @@ namespace Event.Tests
     public class MainWindowTests
     {
         [Fact]
-        public void PressShowsCoordinatesAndKonecCloses()
+        public void PressOpensMessageBoxAndKonecCloses()
         {
             Form window = (Form)Activator.CreateInstance(Assembly.Load("Event").GetType("Event.MainWindow"), true);
             string caption = null;
